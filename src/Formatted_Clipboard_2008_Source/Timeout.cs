@@ -15,18 +15,18 @@ namespace InsertFormattedClipboard
 		public bool Wait(WebBrowser web)
 		{
 			const double TIMEOUT = 1;
-			bool x = true;
+			bool loaded = true;
 			DateTime start = DateTime.Now;
 			while (web.Document == null || web.Document.Body == null)
 			{
 				if (DateTime.Now - start >= TimeSpan.FromSeconds(TIMEOUT))
 				{
-					x = false;
+					loaded = false;
 					break;
 				}
 				Application.DoEvents();
 			}
-			return x;
+			return loaded;
 		}
 	}
 }
